@@ -47,7 +47,7 @@ namespace Percentage_Calc_Premium.Tests
             Get<RadioButton>(radioButton).PerformClick();
         }
 
-        /// <summary>Types both marks, leaves the maximum box as a user does, and presses Calculate.</summary>
+        /// <summary>Types the marks and the maximum, ending in the maximum box as a user does, and presses Calculate.</summary>
         void Calculate(string marks, string max)
         {
             Get<TextBox>("TextBoxYourMarks").Text = marks;
