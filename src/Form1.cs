@@ -118,6 +118,9 @@ namespace Percentage_Calc_Premium
                     LabelSymbol_Pass.Visible = false;
                     LabelError_Image.Visible = true;
                     labelERROR.Text = "☼ Fill text Boxes with Valid Numbers.\n";
+                    labelShowerMainResult.Visible = false;
+                    TextBoxYourMarks.Focus();
+                    return;
                 }
 
                 // The ratio is scaled before rounding to two places, so 1 of 3 gives 33.333… and

@@ -161,6 +161,10 @@ namespace Percentage_Calc_Premium.Tests
             Assert.Equal("", TextOf("labelERROR"));
             Assert.True(result.Visible);
             Assert.False(errorMark.Visible);
+
+            Calculate("45", "");
+            Assert.Equal("☼ Fill text Boxes with Valid Numbers.\n", TextOf("labelERROR"));
+            Assert.False(result.Visible);
         }
 
         [Fact]
