@@ -103,8 +103,8 @@ namespace Percentage_Calc_Premium
                 Symbols_Fail = "☹☣";
                 Console.Read();
                 double number1, number2, calculated;
-                bool TQueror = double.TryParse(TextBoxYourMarks.Text,out number1);
-                if (!TQueror)
+                bool parsed = double.TryParse(TextBoxYourMarks.Text,out number1);
+                if (!parsed)
                 {
                     labelShowerMainResult.Visible = false;
                     LabelSymbol_Pass.Visible = false;
@@ -112,8 +112,8 @@ namespace Percentage_Calc_Premium
                     Symbols_Fail = "";
                     labelERROR.Text = "☼ Fill '1st' text Box with Valid Numbers.";
                 }
-                TQueror = double.TryParse(TextBoxOutOff.Text, out number2);
-                if (!TQueror)
+                parsed = double.TryParse(TextBoxOutOff.Text, out number2);
+                if (!parsed)
                 {
                     LabelSymbol_Pass.Visible = false;
                     LabelError_Image.Visible = true;
