@@ -31,7 +31,7 @@ namespace Percentage_Calc_Premium
         private System.Windows.Forms.RadioButton radioButton40Percentage;
         private System.Windows.Forms.RadioButton radioButtonOtherPercentage;
         private System.Windows.Forms.Label PercentsgeCriteria;
-        private System.Windows.Forms.TextBox textBoxINVISIABLE;
+        private System.Windows.Forms.TextBox textBoxOtherPercentage;
         private System.Windows.Forms.Label LabelError_Image;
         public System.Windows.Forms.Label LabelSymbol_Pass;
         /// <summary>
@@ -90,7 +90,7 @@ namespace Percentage_Calc_Premium
             this.radioButton40Percentage = new System.Windows.Forms.RadioButton();
             this.radioButtonOtherPercentage = new System.Windows.Forms.RadioButton();
             this.PercentsgeCriteria = new System.Windows.Forms.Label();
-            this.textBoxINVISIABLE = new System.Windows.Forms.TextBox();
+            this.textBoxOtherPercentage = new System.Windows.Forms.TextBox();
             this.upperPanelMain.SuspendLayout();
             this.PanelMainResult.SuspendLayout();
             this.SuspendLayout();
@@ -509,14 +509,14 @@ namespace Percentage_Calc_Premium
             this.PercentsgeCriteria.TabIndex = 15;
             this.PercentsgeCriteria.Text = "Passing Criteria";
             // 
-            // textBoxINVISIABLE
+            // textBoxOtherPercentage
             // 
-            this.textBoxINVISIABLE.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxINVISIABLE.Location = new System.Drawing.Point(394, 291);
-            this.textBoxINVISIABLE.Name = "textBoxINVISIABLE";
-            this.textBoxINVISIABLE.Size = new System.Drawing.Size(32, 22);
-            this.textBoxINVISIABLE.TabIndex = 16;
-            this.textBoxINVISIABLE.Visible = false;
+            this.textBoxOtherPercentage.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxOtherPercentage.Location = new System.Drawing.Point(394, 291);
+            this.textBoxOtherPercentage.Name = "textBoxOtherPercentage";
+            this.textBoxOtherPercentage.Size = new System.Drawing.Size(32, 22);
+            this.textBoxOtherPercentage.TabIndex = 16;
+            this.textBoxOtherPercentage.Visible = false;
             // 
             // Form1
             // 
@@ -525,7 +525,7 @@ namespace Percentage_Calc_Premium
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(165)))), ((int)(((byte)(255)))));
             this.ClientSize = new System.Drawing.Size(826, 545);
             this.Controls.Add(this.FooterUrl);
-            this.Controls.Add(this.textBoxINVISIABLE);
+            this.Controls.Add(this.textBoxOtherPercentage);
             this.Controls.Add(this.PercentsgeCriteria);
             this.Controls.Add(this.radioButtonOtherPercentage);
             this.Controls.Add(this.radioButton40Percentage);

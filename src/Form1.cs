@@ -56,8 +56,8 @@ namespace Percentage_Calc_Premium
         {
             // The custom text is cleared so that the check at calculate time reads 0 and falls
             // through to the preset threshold.
-            textBoxINVISIABLE.Visible = false;
-            textBoxINVISIABLE.ResetText();
+            textBoxOtherPercentage.Visible = false;
+            textBoxOtherPercentage.ResetText();
             other = 0;
             Radio = 33;
         }
@@ -65,20 +65,20 @@ namespace Percentage_Calc_Premium
         private void radioButton40Percentage_CheckedChanged(object sender, EventArgs e)
         {
            
-            textBoxINVISIABLE.Visible = false;
-            textBoxINVISIABLE.ResetText();
+            textBoxOtherPercentage.Visible = false;
+            textBoxOtherPercentage.ResetText();
             other = 0;
             Radio = 40;
         }
 
         private void radioButtonOtherPercentage_CheckedChanged(object sender, EventArgs e)
         {
-            textBoxINVISIABLE.Visible = true;
-            textBoxINVISIABLE.Focus();
+            textBoxOtherPercentage.Visible = true;
+            textBoxOtherPercentage.Focus();
             Console.ReadLine();
             // The box has only just been shown, so this usually reads 0. The threshold actually
             // used is read again when Calculate is pressed.
-            int.TryParse(textBoxINVISIABLE.Text ,out other);
+            int.TryParse(textBoxOtherPercentage.Text ,out other);
 
         }
         //for exit button
@@ -142,13 +142,13 @@ namespace Percentage_Calc_Premium
                 }
                 else
                 {
-                    int.TryParse(textBoxINVISIABLE.Text, out other);
+                    int.TryParse(textBoxOtherPercentage.Text, out other);
                     // A non-zero custom threshold takes priority over the preset. When the box is
                     // empty or not an integer, TryParse yields 0 and the last chosen preset
                     // applies.
                     if (other != 0)
                     {
-                        int.TryParse(textBoxINVISIABLE.Text, out other);
+                        int.TryParse(textBoxOtherPercentage.Text, out other);
                         // The threshold is an integer and the result has two decimals. Equal
                         // counts as a pass, so 40.00 against 40 passes.
                         if (netcalc < other)
@@ -225,7 +225,7 @@ namespace Percentage_Calc_Premium
                      
             LabelOfAbout.ResetText();
             LabelOfF1.ResetText();
-            textBoxINVISIABLE.ResetText();
+            textBoxOtherPercentage.ResetText();
             Radio = 33; 
             // When 33 % was not already checked, this raises its handler, which hides and clears
             // the custom box.

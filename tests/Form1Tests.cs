@@ -118,7 +118,7 @@ namespace Percentage_Calc_Premium.Tests
 
             // An empty custom box leaves the last preset (40 %) in force.
             Choose("radioButtonOtherPercentage");
-            var custom = Get<TextBox>("textBoxINVISIABLE");
+            var custom = Get<TextBox>("textBoxOtherPercentage");
             Assert.True(custom.Visible);
             Calculate("22", "60");
             Assert.Equal("36.67 % \nFail", TextOf("labelShowerMainResult"));
@@ -171,15 +171,15 @@ namespace Percentage_Calc_Premium.Tests
         public void ResetEmptiesEverythingAndReturnsToThirtyThreePercent()
         {
             Choose("radioButtonOtherPercentage");
-            Get<TextBox>("textBoxINVISIABLE").Text = "80";
+            Get<TextBox>("textBoxOtherPercentage").Text = "80";
             Calculate("45", "60");
             Get<TextBox>("TextBoxOutOff").Focus();
 
             Get<Button>("ResetMain").PerformClick();
 
-            foreach (var name in new[] { "TextBoxYourMarks", "TextBoxOutOff", "labelShowerMainResult", "labelERROR", "textBoxINVISIABLE" })
+            foreach (var name in new[] { "TextBoxYourMarks", "TextBoxOutOff", "labelShowerMainResult", "labelERROR", "textBoxOtherPercentage" })
                 Assert.Equal("", TextOf(name));
-            Assert.False(Get<TextBox>("textBoxINVISIABLE").Visible);
+            Assert.False(Get<TextBox>("textBoxOtherPercentage").Visible);
             Assert.True(Get<RadioButton>("radioButton33Percentage").Checked);
             Assert.Same(Get<TextBox>("TextBoxYourMarks"), form.ActiveControl);
         }
