@@ -30,7 +30,7 @@ namespace Percentage_Calc_Premium
         private System.Windows.Forms.RadioButton radioButton33Percentage;
         private System.Windows.Forms.RadioButton radioButton40Percentage;
         private System.Windows.Forms.RadioButton radioButtonOtherPercentage;
-        private System.Windows.Forms.Label PercentsgeCriteria;
+        private System.Windows.Forms.Label PercentageCriteria;
         private System.Windows.Forms.TextBox textBoxOtherPercentage;
         private System.Windows.Forms.Label LabelError_Image;
         public System.Windows.Forms.Label LabelSymbol_Pass;
@@ -89,7 +89,7 @@ namespace Percentage_Calc_Premium
             this.radioButton33Percentage = new System.Windows.Forms.RadioButton();
             this.radioButton40Percentage = new System.Windows.Forms.RadioButton();
             this.radioButtonOtherPercentage = new System.Windows.Forms.RadioButton();
-            this.PercentsgeCriteria = new System.Windows.Forms.Label();
+            this.PercentageCriteria = new System.Windows.Forms.Label();
             this.textBoxOtherPercentage = new System.Windows.Forms.TextBox();
             this.upperPanelMain.SuspendLayout();
             this.PanelMainResult.SuspendLayout();
@@ -497,17 +497,17 @@ namespace Percentage_Calc_Premium
             this.radioButtonOtherPercentage.UseVisualStyleBackColor = false;
             this.radioButtonOtherPercentage.CheckedChanged += new System.EventHandler(this.radioButtonOtherPercentage_CheckedChanged);
             // 
-            // PercentsgeCriteria
+            // PercentageCriteria
             // 
-            this.PercentsgeCriteria.AutoSize = true;
-            this.PercentsgeCriteria.BackColor = System.Drawing.Color.Transparent;
-            this.PercentsgeCriteria.Font = new System.Drawing.Font("Trebuchet MS", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.PercentsgeCriteria.ForeColor = System.Drawing.Color.DarkSlateGray;
-            this.PercentsgeCriteria.Location = new System.Drawing.Point(110, 294);
-            this.PercentsgeCriteria.Name = "PercentsgeCriteria";
-            this.PercentsgeCriteria.Size = new System.Drawing.Size(124, 20);
-            this.PercentsgeCriteria.TabIndex = 15;
-            this.PercentsgeCriteria.Text = "Passing Criteria";
+            this.PercentageCriteria.AutoSize = true;
+            this.PercentageCriteria.BackColor = System.Drawing.Color.Transparent;
+            this.PercentageCriteria.Font = new System.Drawing.Font("Trebuchet MS", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PercentageCriteria.ForeColor = System.Drawing.Color.DarkSlateGray;
+            this.PercentageCriteria.Location = new System.Drawing.Point(110, 294);
+            this.PercentageCriteria.Name = "PercentageCriteria";
+            this.PercentageCriteria.Size = new System.Drawing.Size(124, 20);
+            this.PercentageCriteria.TabIndex = 15;
+            this.PercentageCriteria.Text = "Passing Criteria";
             // 
             // textBoxOtherPercentage
             // 
@@ -526,7 +526,7 @@ namespace Percentage_Calc_Premium
             this.ClientSize = new System.Drawing.Size(826, 545);
             this.Controls.Add(this.FooterUrl);
             this.Controls.Add(this.textBoxOtherPercentage);
-            this.Controls.Add(this.PercentsgeCriteria);
+            this.Controls.Add(this.PercentageCriteria);
             this.Controls.Add(this.radioButtonOtherPercentage);
             this.Controls.Add(this.radioButton40Percentage);
             this.Controls.Add(this.radioButton33Percentage);
