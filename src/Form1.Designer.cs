@@ -554,7 +554,7 @@ namespace Percentage_Calc_Premium
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Welcome to Percentage Calculator by Zalmetro Soft";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.F1Button_Click);
+            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.Form1_HelpRequested);
             this.upperPanelMain.ResumeLayout(false);
             this.upperPanelMain.PerformLayout();
             this.PanelMainResult.ResumeLayout(false);

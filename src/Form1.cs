@@ -295,7 +295,7 @@ namespace Percentage_Calc_Premium
         /// <summary>
         /// This is raised by F1 through the form's HelpRequested event.
         /// </summary>
-        private void F1Button_Click(object sender, HelpEventArgs hlpevent)
+        private void Form1_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
            
             LabelOfF1.Text = string_Help;
