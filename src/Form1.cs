@@ -75,7 +75,6 @@ namespace Percentage_Calc_Premium
         {
             textBoxOtherPercentage.Visible = true;
             textBoxOtherPercentage.Focus();
-            Console.ReadLine();
             // The box has only just been shown, so this usually reads 0. The threshold actually
             // used is read again when Calculate is pressed.
             int.TryParse(textBoxOtherPercentage.Text ,out other);
@@ -101,7 +100,6 @@ namespace Percentage_Calc_Premium
                 LabelSymbol_Pass.Visible = true;
                 // This is restored on every run because a failed parse of the first box blanks it.
                 Symbols_Fail = "☹☣";
-                Console.Read();
                 double number1, number2, calculated;
                 bool parsed = double.TryParse(TextBoxYourMarks.Text,out number1);
                 if (!parsed)
